@@ -1,6 +1,6 @@
 internal sealed class _SmallBasicProgram
 {
-    internal static void _Main()
+    internal static void Main()
     {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         // All three shapes share top y=20 and height 100; x offsets 20, 140, 260 leave a 20-pixel
